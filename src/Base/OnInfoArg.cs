@@ -1,0 +1,8 @@
+using System;
+
+namespace ACME.Base
+{
+    public class OnInfoArg : EventArgs
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ACME.Base
+{
+    public enum OutputType
+    {
+    }
+}
